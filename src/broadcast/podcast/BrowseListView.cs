@@ -1,0 +1,9 @@
+namespace pelveVo.broadcast.podcast
+{
+  /// <summary>
+  /// Podcast browse page; adds no fields.
+  /// </summary>
+  public class BrowseListView : pelveVo.broadcast.BrowseListView
+  {
+  }
+}

@@ -1,0 +1,9 @@
+namespace pelveVo.broadcast.podcast
+{
+  /// <summary>
+  /// Podcast category label.
+  /// </summary>
+  public class Category : Label
+  {
+  }
+}

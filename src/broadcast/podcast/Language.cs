@@ -1,0 +1,9 @@
+namespace pelveVo.broadcast.podcast
+{
+  /// <summary>
+  /// Podcast language label.
+  /// </summary>
+  public class Language : Label
+  {
+  }
+}

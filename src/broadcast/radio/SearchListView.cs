@@ -1,0 +1,9 @@
+namespace pelveVo.broadcast.radio
+{
+  /// <summary>
+  /// Radio search page; adds no fields.
+  /// </summary>
+  public class SearchListView : pelveVo.broadcast.radio.BrowseListView
+  {
+  }
+}

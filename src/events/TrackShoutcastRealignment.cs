@@ -1,0 +1,9 @@
+namespace pelveVo.events
+{
+  /// <summary>
+  /// Realignment for tag-detected tracks; adds no fields.
+  /// </summary>
+  public class TrackShoutcastRealignment : TrackBaseRealignment
+  {
+  }
+}

@@ -1,0 +1,4 @@
+namespace pelveVo.usermedia.collections
+{
+    public enum DeviceStates { online, offline }
+}
