@@ -1,0 +1,9 @@
+namespace pelveVo.media
+{
+  /// <summary>
+  /// Album in global search results.
+  /// </summary>
+  public class Album
+  {
+  }
+}

@@ -1,0 +1,9 @@
+namespace pelveVo.media
+{
+  /// <summary>
+  /// Artist under the media name; the same as the broadcast artist.
+  /// </summary>
+  public class Artist : pelveVo.broadcast.Artist
+  {
+  }
+}

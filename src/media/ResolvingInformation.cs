@@ -1,0 +1,9 @@
+namespace pelveVo.media
+{
+  /// <summary>
+  /// Data for resolving a track download.
+  /// </summary>
+  public class ResolvingInformation
+  {
+  }
+}

@@ -1,0 +1,9 @@
+namespace pelveVo.media
+{
+  /// <summary>
+  /// Track in global search results.
+  /// </summary>
+  public class Track
+  {
+  }
+}

@@ -1,0 +1,9 @@
+namespace pelveVo.staticinfo
+{
+  /// <summary>
+  /// Web content of a stream.
+  /// </summary>
+  public class WebContent
+  {
+  }
+}
