@@ -24,12 +24,12 @@ namespace pelveVo.globalsearch
             this.autocompleteItem = -1;
             // A null suffix means there is no autocomplete completion to show.
             this.autocompleteSuffix = null;
-            this.artists = new List<global::pelveVo.media.Artist>();
-            this.compilations = new List<global::pelveVo.media.Compilation>();
-            this.tracks = new List<global::pelveVo.media.Track>();
-            this.tracksForAnyArtist = new List<global::pelveVo.media.Track>();
-            this.albums = new List<global::pelveVo.media.Album>();
-            this.stations = new List<global::pelveVo.broadcast.radio.StreamListItem>();
+            this.artists = new List<media.Artist>();
+            this.compilations = new List<media.Compilation>();
+            this.tracks = new List<media.Track>();
+            this.tracksForAnyArtist = new List<media.Track>();
+            this.albums = new List<media.Album>();
+            this.stations = new List<broadcast.radio.StreamListItem>();
         }
   }
 }
