@@ -9,7 +9,7 @@ namespace pelveVo.broadcast
   {
     public bool isHome { get; set; }
     public bool isBackEnabled { get; set; }
-    public System.Nullable<int> isPinned { get; set; }
+    public int? isPinned { get; set; }
     public string title { get; set; } = string.Empty;
     public bool isNextEnabled { get; set; } = true;
     public bool isPreviousEnabled { get; set; } = true;
